@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using Calculator_With_Browser;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calculator_With_Browser.Tests
+{
+    public class Form1Tests
+    {
+        // Types a and b into the two boxes, clicks "=" and returns the label's text.
+        static string Calculate(Func<Form1, TextBox> box1, Func<Form1, TextBox> box2,
+            Func<Form1, Button> button, Func<Form1, Label> label, string a, string b)
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                box1(form).Text = a;
+                box2(form).Text = b;
+                button(form).PerformClick();
+                return label(form).Text;
+            }
+        }
+
+        [Fact]
+        public void AddWritesTheSum()
+        {
+            Assert.Equal("5", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2", "3"));
+        }
+
+        [Fact]
+        public void SubtractWritesTheDifference()
+        {
+            Assert.Equal("-4", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "3", "7"));
+        }
+
+        [Fact]
+        public void MultiplyWritesTheProduct()
+        {
+            Assert.Equal("42", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "6", "7"));
+        }
+
+        [Theory]
+        [InlineData("7", "2", "4")]
+        [InlineData("5", "2", "2")]
+        public void DivideRoundsHalfToEven(string a, string b, string expected)
+        {
+            Assert.Equal(expected, Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, a, b));
+        }
+
+        [Fact]
+        public void CloseClosesTheWindow()
+        {
+            var form = new Form1();
+            form.Show();
+            form.Button6.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ANonNumberThrowsFormatException()
+        {
+            Assert.Throws<FormatException>(() =>
+                Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "", "3"));
+        }
+
+        [Fact]
+        public void ResultsPastInt32AndDivisionByZeroThrowOverflowException()
+        {
+            Assert.Throws<OverflowException>(() =>
+                Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2147483647", "1"));
+            Assert.Throws<OverflowException>(() =>
+                Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
+        }
+    }
+}
