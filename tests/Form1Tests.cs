@@ -73,5 +73,33 @@ namespace Calculator_With_Browser.Tests
             Assert.Throws<OverflowException>(() =>
                 Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
         }
+   
+        // The browser tests run on the stand-in web engine (MONO_BROWSER_ENGINE=webkit): nothing is fetched.
+        [Fact]
+        public void BrowserOpensTheStartPage()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Assert.Equal(new Uri("http://homepage.example/site/"), form.WebBrowser1.Url);
+            }
+        }
+
+        [Fact]
+        public void GoNavigatesToTheTypedAddressAndBackReturns()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.TextBox9.Text = "http://localhost/one";
+                form.Button5.PerformClick();
+                Assert.Equal(new Uri("http://localhost/one"), form.WebBrowser1.Url);
+                form.TextBox9.Text = "http://localhost/two";
+                form.Button5.PerformClick();
+                Assert.Equal(new Uri("http://localhost/two"), form.WebBrowser1.Url);
+                form.Button8.PerformClick();
+                Assert.Equal(new Uri("http://localhost/one"), form.WebBrowser1.Url);
+            }
+        }
     }
 }
