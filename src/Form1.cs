@@ -1043,6 +1043,7 @@ namespace Calculator_With_Browser
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            WebBrowser1.Navigate(Conversions.ToString(LinkLabel1.Tag));
         }
 
         private void Button8_Click(object sender, EventArgs e)

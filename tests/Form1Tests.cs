@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Calculator_With_Browser;
 using Xunit;
@@ -99,6 +100,20 @@ namespace Calculator_With_Browser.Tests
                 Assert.Equal(new Uri("http://localhost/two"), form.WebBrowser1.Url);
                 form.Button8.PerformClick();
                 Assert.Equal(new Uri("http://localhost/one"), form.WebBrowser1.Url);
+            }
+        }
+        [Fact]
+        public void TheLinkAtTheTopTakesTheBrowserToTheStartPage()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                form.TextBox9.Text = "http://localhost/one";
+                form.Button5.PerformClick();
+                // LinkLabel's OnLinkClicked is protected: call it on the form's own link, as a click does.
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.LinkLabel1, new object[] { new LinkLabelLinkClickedEventArgs(form.LinkLabel1.Links[0]) });
+                Assert.Equal(new Uri("http://homepage.example/site/"), form.WebBrowser1.Url);
             }
         }
     }
