@@ -74,8 +74,15 @@ namespace Calculator_With_Browser.Tests
             Assert.Throws<OverflowException>(() =>
                 Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
         }
-   
+
         // The browser tests run on the stand-in web engine (MONO_BROWSER_ENGINE=webkit): nothing is fetched.
+        // Types the address beside Go and clicks Go.
+        static void Go(Form1 form, string address)
+        {
+            form.TextBox9.Text = address;
+            form.Button5.PerformClick();
+        }
+
         [Fact]
         public void BrowserOpensTheStartPage()
         {
@@ -92,24 +99,22 @@ namespace Calculator_With_Browser.Tests
             using (var form = new Form1())
             {
                 form.Show();
-                form.TextBox9.Text = "http://localhost/one";
-                form.Button5.PerformClick();
+                Go(form, "http://localhost/one");
                 Assert.Equal(new Uri("http://localhost/one"), form.WebBrowser1.Url);
-                form.TextBox9.Text = "http://localhost/two";
-                form.Button5.PerformClick();
+                Go(form, "http://localhost/two");
                 Assert.Equal(new Uri("http://localhost/two"), form.WebBrowser1.Url);
                 form.Button8.PerformClick();
                 Assert.Equal(new Uri("http://localhost/one"), form.WebBrowser1.Url);
             }
         }
+
         [Fact]
         public void TheLinkAtTheTopTakesTheBrowserToTheStartPage()
         {
             using (var form = new Form1())
             {
                 form.Show();
-                form.TextBox9.Text = "http://localhost/one";
-                form.Button5.PerformClick();
+                Go(form, "http://localhost/one");
                 // LinkLabel's OnLinkClicked is protected: call it on the form's own link, as a click does.
                 typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form.LinkLabel1, new object[] { new LinkLabelLinkClickedEventArgs(form.LinkLabel1.Links[0]) });
