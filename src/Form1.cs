@@ -959,13 +959,24 @@ namespace Calculator_With_Browser
             int val1 = 0;
             int val2 = 0;
             sum = 0;
-            val1 = int.Parse(TextBox1.Text);
-            val2 = int.Parse(TextBox2.Text);
-            checked
+            try
             {
-                sum = val1 + val2;
+                val1 = int.Parse(TextBox1.Text);
+                val2 = int.Parse(TextBox2.Text);
+                checked
+                {
+                    sum = val1 + val2;
+                }
+                Label1.Text = Conversions.ToString(sum);
             }
-            Label1.Text = Conversions.ToString(sum);
+            catch (FormatException)
+            {
+                Label1.Text = "Invalid input";
+            }
+            catch (OverflowException)
+            {
+                Label1.Text = "Out of range";
+            }
         }
 
         private void TextBox1_TextChanged(object sender, EventArgs e)
@@ -982,13 +993,24 @@ namespace Calculator_With_Browser
             int val1 = 0;
             int val2 = 0;
             result = 0;
-            val1 = int.Parse(TextBox3.Text);
-            val2 = int.Parse(TextBox4.Text);
-            checked
+            try
             {
-                result = val1 - val2;
+                val1 = int.Parse(TextBox3.Text);
+                val2 = int.Parse(TextBox4.Text);
+                checked
+                {
+                    result = val1 - val2;
+                }
+                Label13.Text = Conversions.ToString(result);
             }
-            Label13.Text = Conversions.ToString(result);
+            catch (FormatException)
+            {
+                Label13.Text = "Invalid input";
+            }
+            catch (OverflowException)
+            {
+                Label13.Text = "Out of range";
+            }
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -997,13 +1019,24 @@ namespace Calculator_With_Browser
             int val1 = 0;
             int val2 = 0;
             hasil = 0;
-            val1 = int.Parse(TextBox5.Text);
-            val2 = int.Parse(TextBox6.Text);
-            checked
+            try
             {
-                hasil = val1 * val2;
+                val1 = int.Parse(TextBox5.Text);
+                val2 = int.Parse(TextBox6.Text);
+                checked
+                {
+                    hasil = val1 * val2;
+                }
+                Label3.Text = Conversions.ToString(hasil);
             }
-            Label3.Text = Conversions.ToString(hasil);
+            catch (FormatException)
+            {
+                Label3.Text = "Invalid input";
+            }
+            catch (OverflowException)
+            {
+                Label3.Text = "Out of range";
+            }
         }
 
         private void Button6_Click(object sender, EventArgs e)
@@ -1017,13 +1050,30 @@ namespace Calculator_With_Browser
             int val1 = 0;
             int val2 = 0;
             result = 0;
-            val1 = int.Parse(TextBox7.Text);
-            val2 = int.Parse(TextBox8.Text);
-            checked
+            try
             {
-                result = (int)Math.Round((double)val1 / (double)val2);
+                val1 = int.Parse(TextBox7.Text);
+                val2 = int.Parse(TextBox8.Text);
+                if (val2 == 0)
+                {
+                    Label4.Text = "Cannot divide by zero";
+                    return;
+                }
+
+                checked
+                {
+                    result = (int)Math.Round((double)val1 / (double)val2);
+                }
+                Label4.Text = Conversions.ToString(result);
             }
-            Label4.Text = Conversions.ToString(result);
+            catch (FormatException)
+            {
+                Label4.Text = "Invalid input";
+            }
+            catch (OverflowException)
+            {
+                Label4.Text = "Out of range";
+            }
         }
 
         private void Button5_Click(object sender, EventArgs e)

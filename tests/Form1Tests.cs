@@ -60,19 +60,28 @@ namespace Calculator_With_Browser.Tests
         }
 
         [Fact]
-        public void ANonNumberThrowsFormatException()
+        public void ANonNumberIsReportedInTheLabel()
         {
-            Assert.Throws<FormatException>(() =>
-                Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "", "3"));
+            Assert.Equal("Invalid input", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "", "3"));
+            Assert.Equal("Invalid input", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "3", "x"));
+            Assert.Equal("Invalid input", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "1.5", "2"));
+            Assert.Equal("Invalid input", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "6", ""));
         }
 
         [Fact]
-        public void ResultsPastInt32AndDivisionByZeroThrowOverflowException()
+        public void ResultsPastInt32AreReportedInTheLabel()
         {
-            Assert.Throws<OverflowException>(() =>
-                Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2147483647", "1"));
-            Assert.Throws<OverflowException>(() =>
-                Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
+            Assert.Equal("Out of range", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2147483647", "1"));
+            Assert.Equal("Out of range", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "-2147483648", "1"));
+            Assert.Equal("Out of range", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "65536", "65536"));
+            Assert.Equal("Out of range", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "-2147483648", "-1"));
+        }
+
+        [Fact]
+        public void DivisionByZeroIsReportedInTheLabel()
+        {
+            Assert.Equal("Cannot divide by zero", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
+            Assert.Equal("Cannot divide by zero", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "0", "0"));
         }
 
         // The browser tests run on the stand-in web engine (MONO_BROWSER_ENGINE=webkit): nothing is fetched.
