@@ -24,22 +24,28 @@ namespace Calculator_With_Browser.Tests
             }
         }
 
+        // Each calculator: its two boxes, its "=" button and its label.
+        static string Add(string a, string b) => Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, a, b);
+        static string Subtract(string a, string b) => Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, a, b);
+        static string Multiply(string a, string b) => Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, a, b);
+        static string Divide(string a, string b) => Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, a, b);
+
         [Fact]
         public void AddWritesTheSum()
         {
-            Assert.Equal("5", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2", "3"));
+            Assert.Equal("5", Add("2", "3"));
         }
 
         [Fact]
         public void SubtractWritesTheDifference()
         {
-            Assert.Equal("-4", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "3", "7"));
+            Assert.Equal("-4", Subtract("3", "7"));
         }
 
         [Fact]
         public void MultiplyWritesTheProduct()
         {
-            Assert.Equal("42", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "6", "7"));
+            Assert.Equal("42", Multiply("6", "7"));
         }
 
         [Theory]
@@ -47,7 +53,7 @@ namespace Calculator_With_Browser.Tests
         [InlineData("5", "2", "2")]
         public void DivideRoundsHalfToEven(string a, string b, string expected)
         {
-            Assert.Equal(expected, Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, a, b));
+            Assert.Equal(expected, Divide(a, b));
         }
 
         [Fact]
@@ -62,26 +68,26 @@ namespace Calculator_With_Browser.Tests
         [Fact]
         public void ANonNumberIsReportedInTheLabel()
         {
-            Assert.Equal("Invalid input", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "", "3"));
-            Assert.Equal("Invalid input", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "3", "x"));
-            Assert.Equal("Invalid input", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "1.5", "2"));
-            Assert.Equal("Invalid input", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "6", ""));
+            Assert.Equal("Invalid input", Add("", "3"));
+            Assert.Equal("Invalid input", Subtract("3", "x"));
+            Assert.Equal("Invalid input", Multiply("1.5", "2"));
+            Assert.Equal("Invalid input", Divide("6", ""));
         }
 
         [Fact]
         public void ResultsPastInt32AreReportedInTheLabel()
         {
-            Assert.Equal("Out of range", Calculate(f => f.TextBox1, f => f.TextBox2, f => f.Button1, f => f.Label1, "2147483647", "1"));
-            Assert.Equal("Out of range", Calculate(f => f.TextBox3, f => f.TextBox4, f => f.Button2, f => f.Label13, "-2147483648", "1"));
-            Assert.Equal("Out of range", Calculate(f => f.TextBox5, f => f.TextBox6, f => f.Button3, f => f.Label3, "65536", "65536"));
-            Assert.Equal("Out of range", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "-2147483648", "-1"));
+            Assert.Equal("Out of range", Add("2147483647", "1"));
+            Assert.Equal("Out of range", Subtract("-2147483648", "1"));
+            Assert.Equal("Out of range", Multiply("65536", "65536"));
+            Assert.Equal("Out of range", Divide("-2147483648", "-1"));
         }
 
         [Fact]
         public void DivisionByZeroIsReportedInTheLabel()
         {
-            Assert.Equal("Cannot divide by zero", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "1", "0"));
-            Assert.Equal("Cannot divide by zero", Calculate(f => f.TextBox7, f => f.TextBox8, f => f.Button4, f => f.Label4, "0", "0"));
+            Assert.Equal("Cannot divide by zero", Divide("1", "0"));
+            Assert.Equal("Cannot divide by zero", Divide("0", "0"));
         }
 
         // The browser tests run on the stand-in web engine (MONO_BROWSER_ENGINE=webkit): nothing is fetched.
