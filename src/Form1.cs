@@ -958,7 +958,6 @@ namespace Calculator_With_Browser
             int sum;
             int val1 = 0;
             int val2 = 0;
-            sum = 0;
             try
             {
                 val1 = int.Parse(TextBox1.Text);
@@ -992,7 +991,6 @@ namespace Calculator_With_Browser
             int result;
             int val1 = 0;
             int val2 = 0;
-            result = 0;
             try
             {
                 val1 = int.Parse(TextBox3.Text);
@@ -1018,7 +1016,6 @@ namespace Calculator_With_Browser
             int hasil;
             int val1 = 0;
             int val2 = 0;
-            hasil = 0;
             try
             {
                 val1 = int.Parse(TextBox5.Text);
@@ -1049,7 +1046,6 @@ namespace Calculator_With_Browser
             int result;
             int val1 = 0;
             int val2 = 0;
-            result = 0;
             try
             {
                 val1 = int.Parse(TextBox7.Text);
@@ -1062,7 +1058,7 @@ namespace Calculator_With_Browser
 
                 checked
                 {
-                    result = (int)Math.Round((double)val1 / (double)val2);
+                    result = (int)Math.Round((double)val1 / val2);
                 }
                 Label4.Text = Conversions.ToString(result);
             }
