@@ -1013,7 +1013,7 @@ namespace Calculator_With_Browser
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            int hasil;
+            int product;
             int val1 = 0;
             int val2 = 0;
             try
@@ -1022,9 +1022,9 @@ namespace Calculator_With_Browser
                 val2 = int.Parse(TextBox6.Text);
                 checked
                 {
-                    hasil = val1 * val2;
+                    product = val1 * val2;
                 }
-                Label3.Text = Conversions.ToString(hasil);
+                Label3.Text = Conversions.ToString(product);
             }
             catch (FormatException)
             {
