@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using Calculator_With_Browser;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
